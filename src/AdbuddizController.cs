@@ -35,14 +35,9 @@ public class AdbuddizController : MonoBehaviour {
 		}
 	}
 
-	/// <summary>
-	/// adBuddizTestMode is set to false before the check below. The inspector value therefore never
-	/// reaches the test-mode branch.
-	/// </summary>
 	void Init () 
 	{ 
 		// init with your own publisher key 
-		adBuddizTestMode = false;
 		AdBuddizBinding.SetAndroidPublisherKey(adBuddizKey); 
 		
 		// iOs publisher key 
