@@ -11,7 +11,7 @@ public static class Host
     /// </summary>
     public static GameObject Build()
     {
-        var scene = new GameObject { name = "Scene" };
+        var scene = new GameObject();
         var console = new Text();
 
         var gui = scene.AddComponent<OldGUI>();
