@@ -4,8 +4,8 @@ using UnityEngine.UI;
 
 
 /// <summary>
-/// Holds one Appnext interstitial, one fullscreen video and one rewarded video. Each is loaded once
-/// in Init.
+/// Holds one Appnext interstitial, one fullscreen video and one rewarded video. Each is loaded in
+/// Init and loaded again after each show.
 /// </summary>
 public class AppNextController : MonoBehaviour {
 
@@ -72,6 +72,7 @@ public class AppNextController : MonoBehaviour {
 		if(_instance.interst.isAdLoaded())
 		{
 			_instance.interst.showAd();
+			_instance.interst.loadAd();
 		}
 	}
 
@@ -79,12 +80,14 @@ public class AppNextController : MonoBehaviour {
 	{
 		if(_instance.rewardedVideo.isAdLoaded()){
 			_instance.rewardedVideo.showAd();
+			_instance.rewardedVideo.loadAd();
 		}
 	}
 	public void ShowVideo()
 	{
 		if (_instance.fullscreenVideo.isAdLoaded()) {
 			_instance.fullscreenVideo.showAd();
+			_instance.fullscreenVideo.loadAd();
 		}
 	}
 
@@ -94,8 +97,7 @@ public class AppNextController : MonoBehaviour {
 
 
 	/// <summary>
-	/// Returns false until the interstitial finishes loading. No reload is requested after an ad
-	/// has been shown.
+	/// Returns false until the interstitial finishes loading.
 	/// </summary>
 	public bool ReadyI()
 	{

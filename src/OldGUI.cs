@@ -46,16 +46,20 @@ public class OldGUI : MonoBehaviour
 
 
     /// <summary>
-    /// Only the first instance is stored in _instance, but every instance calls DontDestroyOnLoad
-    /// and survives scene loads.
+    /// Only the first instance is stored in _instance and survives scene loads. A later copy, such
+    /// as the one that loading this scene again brings, destroys itself.
     /// </summary>
     void Awake()
     {
         if (_instance == null)
         {
             _instance = this;
+            DontDestroyOnLoad(gameObject);
         }
-        DontDestroyOnLoad(gameObject);
+        else
+        {
+            Destroy(this);
+        }
     }
     /// <summary>
     /// The three GUIStyle fields must be set in the inspector. Otherwise assigning a background

@@ -1,6 +1,6 @@
 // Plain stand-in for the appnext SDK, an ad service that isn't rebuilt here: only the members that
-// AppNextController calls. Each ad loads once where its placement id isn't empty, and showing it
-// prints a line and uses it up; nothing reloads it.
+// AppNextController calls. An ad loads where its placement id isn't empty, and showing it prints
+// a line and uses it up until it is loaded again.
 using System;
 
 namespace appnext

@@ -14,6 +14,17 @@ namespace UnityEngine
         public static void DontDestroyOnLoad(Object target)
         {
         }
+
+        /// <summary>
+        /// Takes a component off its object, so that no later message reaches it.
+        /// </summary>
+        public static void Destroy(Object target)
+        {
+            if (target is MonoBehaviour component)
+            {
+                component.gameObject.components.Remove(component);
+            }
+        }
     }
 
     public class MonoBehaviour : Object
@@ -23,7 +34,7 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        private readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
+        internal readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
 
         /// <summary>
         /// As the engine does: fills each [SerializeField] field of a class type that is still null,

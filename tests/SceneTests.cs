@@ -116,13 +116,13 @@ public class SceneTests : IDisposable
     }
 
     [Fact]
-    public void AppNextVideoShowsOnceAndIsNotReadyAfter()
+    public void AppNextVideoIsLoadedAgainAfterEachShow()
     {
         scene.SendMessage("Start");
         AppNextController.Instance.ShowVideo();
+        Assert.True(AppNextController.Instance.ReadyV());
         AppNextController.Instance.ShowVideo();
-        Assert.Equal("appnext shows FullscreenVideo appnext-video\n", output.ToString());
-        Assert.False(AppNextController.Instance.ReadyV());
+        Assert.Equal(2, Count(output.ToString(), "^appnext shows FullscreenVideo appnext-video$"));
     }
 
     [Fact]
@@ -132,5 +132,12 @@ public class SceneTests : IDisposable
         Frame();
         Assert.Contains("load scene \"Game\"", Frame("Exit"));
         Assert.Equal(0, Count(Frame(), "^button \"\\w"));
+
+        // Loading the developer scene again brings a second OldGUI, which must draw nothing.
+        var reloaded = Host.Build();
+        reloaded.SendMessage("Start");
+        output.GetStringBuilder().Clear();
+        reloaded.SendMessage("OnGUI");
+        Assert.DoesNotContain("button", output.ToString());
     }
 }
