@@ -77,7 +77,7 @@ public class AdsScript : MonoBehaviour {
 		appodeal.Show(Appodeal.RewardedVideo);
 	}
 
-	public void AppodealInterstatial()
+	public void AppodealInterstitial()
 	{
 		appodeal.Show(Appodeal.Interstitial);
 	}
@@ -127,12 +127,12 @@ public class AdsScript : MonoBehaviour {
 		startApp.Show(StartApp.Interstitial);
 	}
 
-	public void RevmoRewardedVideo()
+	public void RevmobRewardedVideo()
 	{
 		revmob.Show(RevMob.RewardedVideo);
 	}
 
-	public void RevmobInterstalated()
+	public void RevmobInterstitial()
 	{
 		revmob.Show(RevMob.Fullscreen);
 	}

@@ -190,7 +190,7 @@ public class OldGUI : MonoBehaviour
             if (GUI.Button(new Rect(rightXPosition + (btnWidthDev * 6), topYPositionDev, btnWidthDev, btnHeightDev), "RevMobR", styleDevGreen))
             {
                 Sponsors.isRevMobR = !Sponsors.isRevMobR;
-                AdsScript.Instance.RevmoRewardedVideo();
+                AdsScript.Instance.RevmobRewardedVideo();
             }
         }
         else
@@ -267,7 +267,7 @@ public class OldGUI : MonoBehaviour
             {
                 Sponsors.isAppodealI = !Sponsors.isAppodealI;
 
-                AdsScript.Instance.AppodealInterstatial();
+                AdsScript.Instance.AppodealInterstitial();
             }
         }
         else
@@ -337,7 +337,7 @@ public class OldGUI : MonoBehaviour
             if (GUI.Button(new Rect(rightXPosition + (btnWidthDev * 6), botYPositionDev, btnWidthDev, btnHeightDev), "RevMobI", styleDevGreen))
             {
                 Sponsors.isRevMobI = !Sponsors.isRevMobI;
-                AdsScript.Instance.RevmobInterstalated();
+                AdsScript.Instance.RevmobInterstitial();
             }
         }
         else
@@ -465,7 +465,7 @@ public class OldGUI : MonoBehaviour
             if (GUI.Button(new Rect(rightXPosition + (btnWidthUser * 6), topYPositionUser, btnWidthUser, btnHeightUser), "", styleUser))
             {
                 Sponsors.isRevMobR = !Sponsors.isRevMobR;
-                AdsScript.Instance.RevmoRewardedVideo();
+                AdsScript.Instance.RevmobRewardedVideo();
             }
         }
         if (Sponsors.isLeadBoltR)
@@ -520,7 +520,7 @@ public class OldGUI : MonoBehaviour
             {
                 Sponsors.isAppodealI = !Sponsors.isAppodealI;
 
-                AdsScript.Instance.AppodealInterstatial();
+                AdsScript.Instance.AppodealInterstitial();
             }
         }
 
@@ -561,7 +561,7 @@ public class OldGUI : MonoBehaviour
             if (GUI.Button(new Rect(rightXPosition + (btnWidthUser * 6), botYPositionUser, btnWidthUser, btnHeightUser), "", styleUser))
             {
                 Sponsors.isRevMobI = !Sponsors.isRevMobI;
-                AdsScript.Instance.RevmobInterstalated();
+                AdsScript.Instance.RevmobInterstitial();
             }
         }
         if (Sponsors.isLeadBoltI)
